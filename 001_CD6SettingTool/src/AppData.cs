@@ -4,17 +4,8 @@ using PriveTro;
 namespace CD6SettingTool
 {
     /// <summary>定数クラス</summary>
-    public static class DEF
+    public static partial class DEF
     {
-        /// <summary>ファイル名</summary>
-        public static class FILENAME
-        {
-            /// <summary>アプリデータ保存先フォルダー</summary>
-            public static readonly string APP_FOLDER = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\CD6SettingTool\";
-            /// <summary>設定ファイル名</summary>
-            public const String SETTING_FILENAME = "Setting.xml";
-        }
-
         /// <summary>
         /// Message codes for frmMessageBox, which fetches a caption and two text lines for the code
         /// in the current language through MULT_MSG.GetMessage. Only the number reaches that
@@ -173,14 +164,6 @@ namespace CD6SettingTool
             //ポートが開けませんでした。
             public const Int16 MSG0117 = 0117;
         }
-    }
-
-    /// <summary>アプリケーション変数クラス</summary>
-    public static class AppData
-    {
-        //編集前の全データ保存変数
-        ///<summary>設定</summary>
-        public static t_Setting Setting = new t_Setting();
     }
 
 }

@@ -7,7 +7,7 @@ namespace CD6SettingTool
     /// Fixed definitions shared across the tool: the meter's stored-settings address map, file
     /// names and serial link parameters.
     /// </summary>
-    public static class DEF
+    public static partial class DEF
     {
         /// <summary>
         /// Each block gives a start address (ADR_TOP), the entries per record (ADR_SIZE) and the
@@ -166,6 +166,11 @@ namespace CD6SettingTool
             public static string LOG_FNAME = "LogFile";
             public static string LOG_EXTENSION = "Log";
         }
+
+        /// <summary>
+        /// Service menu password (frmPassWord); the README gives it to service staff.
+        /// </summary>
+        public const string SERVICE_PASSWORD = "CD6SERVICE";
 
         public static class COM
         {

@@ -14,6 +14,16 @@ namespace CD6SettingTool
         public readonly string MSG_ERROR = "Error :";
         public readonly string MSG_PARAMETER_ERROR = "Error :Parameter Error";
 
+        /// <summary>
+        /// AddQueueの引数（RECV/TRANS:読込/書込、AREA_TYPE_RAM:リトライ回数の位置に渡す値）
+        /// </summary>
+        public static class QUEUE
+        {
+            public const short RECV = 0;
+            public const short TRANS = 1;
+            public const short AREA_TYPE_RAM = 1;
+        }
+
         #endregion
 
 

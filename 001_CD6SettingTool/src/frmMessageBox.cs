@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PriveTro;
-using WINDOWS = PriveTro.PriveTroMain.WINDOWS;
-using MULT_CTRL = PriveTro.PriveTroMain.MULT_CTRL;
-using MULT_MSG = PriveTro.PriveTroMain.MULT_MSG;
-using Log = PriveTro.PriveTroMain.Log;
+using static PriveTro.PriveTroMain;
 
 namespace CD6SettingTool
 {

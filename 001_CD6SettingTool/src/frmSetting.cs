@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Management;
 using PriveTro;
-using WINDOWS = PriveTro.PriveTroMain.WINDOWS;
-using MULT_CTRL = PriveTro.PriveTroMain.MULT_CTRL;
-using Log = PriveTro.PriveTroMain.Log;
-using XML = PriveTro.PriveTroMain.XML;
+using static PriveTro.PriveTroMain;
 
 namespace CD6SettingTool
 {
