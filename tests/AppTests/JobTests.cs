@@ -36,7 +36,7 @@ namespace MeterToolTests
                 Form menu = new frmMenu();
                 menu.Show();
                 Assert.True(menu.Visible);
-                Assert.Equal("設定", Get<Button>(menu, "btnSetting").Text);
+                Assert.Equal("", Get<Label>(menu, "lblTopMessage_3").Text);   // from MultiLanguage_Controls.csv
                 string saved = File.ReadAllText(SettingFile, System.Text.Encoding.GetEncoding("Shift_JIS"));
                 Assert.Contains("<Language>Japanese</Language>", saved);
                 Assert.Contains("<PortNo>1</PortNo>", saved);
