@@ -110,6 +110,7 @@ namespace MeterToolTests
             user2.CopyTo(image.D3_User, DEF.ADR.BL21_USER.ADR_SIZE);
             SaveImage(image);
             File.Delete(DEF.FILENAME.USERRANGE_FILENAME + "02.xml");
+            AppData.UserRange = new t_UserRange();
             var shown = new List<string>();
             Run(() =>
             {

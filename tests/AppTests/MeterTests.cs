@@ -133,6 +133,7 @@ namespace MeterToolTests
         public void UserRangeReadsTheUserBlockAndRegisterWritesTheFit()
         {
             File.Delete(DEF.FILENAME.USERRANGE_FILENAME + "01.xml");
+            AppData.UserRange = new t_UserRange();
             Run(() =>
             {
                 Form menu = Menu();
