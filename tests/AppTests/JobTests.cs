@@ -53,13 +53,20 @@ namespace MeterToolTests
         }
 
         [Fact]
-        public void SettingsRefuseAPortOutsideOneToNinetyNineAndCancelReloadsTheFile()
+        public void SettingsSwitchTheLanguageRefuseAPortOutsideOneToNinetyNineAndCancelReloadsTheFile()
         {
             Run(() =>
             {
                 Form menu = StartMenu();
                 Expect("frmSetting", setting =>
                 {
+                    var language = Get<ComboBox>(setting, "cmbLanguageSelect");
+                    language.Text = "English";
+                    Call(setting, "cmbLanguageSelect_SelectedIndexChanged", language, EventArgs.Empty);
+                    Assert.Equal("Port number", Get<Label>(setting, "lblportNo").Text);
+                    language.Text = "Japanese";
+                    Call(setting, "cmbLanguageSelect_SelectedIndexChanged", language, EventArgs.Empty);
+                    Assert.Equal("ポート番号", Get<Label>(setting, "lblportNo").Text);
                     var port = Get<TextBox>(setting, "txtPortNo");
                     port.Text = "100";
                     Call(setting, "txtPortNo_Leave", port, EventArgs.Empty);
