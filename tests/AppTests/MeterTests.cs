@@ -277,6 +277,23 @@ namespace MeterToolTests
             Assert.Equal(750, meter.Word(GrainTop + 2 * 14));
         }
 
+        [Fact]
+        public void LogGetsTheStartEachScreenTheFramesAndTheFinish()
+        {
+            string log = Path.Combine(AppFolder, "Log", "LogFile_" + DateTime.Now.Day.ToString("00") + ".Log");
+            int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            Run(() =>
+            {
+                Form menu = Menu();
+                Expect("frmCalibrationCopy", copy => Click(copy, "btnCancel"));
+                Click(menu, "btnCalibrationCopy");
+                menu.Close();
+            });
+            string[] lines = File.ReadAllLines(log, System.Text.Encoding.GetEncoding("Shift_JIS")).Skip(before).ToArray();
+            foreach (string entry in new[] { "CD6 Setting Tool Start", "frmCalibrationCopy Disp", "SND : 02,31,31,30,31,32,44,03", "REC : 02,31,31,30,30,30,30,03", "CD6 Setting Tool Finish" })
+                Assert.Contains(lines, l => l.Contains(entry));
+        }
+
         /// <summary>The frame rules clsSerialIF applies to the meter's replies.</summary>
         [Fact]
         public void NakIsRetriedAndAReplyWithTheWrongWordCountStoresNothing()
