@@ -215,6 +215,7 @@ namespace CD6SettingTool
             this.pctLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pctLogo.TabIndex = 12;
             this.pctLogo.TabStop = false;
+            this.pctLogo.DoubleClick += new System.EventHandler(this.pctLogo_DoubleClick);
             // 
             // btnSetting
             // 

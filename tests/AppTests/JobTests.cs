@@ -62,17 +62,17 @@ namespace MeterToolTests
                 {
                     var language = Get<ComboBox>(setting, "cmbLanguageSelect");
                     language.Text = "English";
-                    Call(setting, "cmbLanguageSelect_SelectedIndexChanged", language, EventArgs.Empty);
+                    Raise(language, "OnSelectedIndexChanged");
                     Assert.Equal("Port number", Get<Label>(setting, "lblportNo").Text);
                     language.Text = "Japanese";
-                    Call(setting, "cmbLanguageSelect_SelectedIndexChanged", language, EventArgs.Empty);
+                    Raise(language, "OnSelectedIndexChanged");
                     Assert.Equal("ポート番号", Get<Label>(setting, "lblportNo").Text);
                     var port = Get<TextBox>(setting, "txtPortNo");
                     port.Text = "100";
-                    Call(setting, "txtPortNo_Leave", port, EventArgs.Empty);
+                    Raise(port, "OnLeave");
                     Assert.Equal("1", port.Text);
                     port.Text = "7";
-                    Call(setting, "txtPortNo_Leave", port, EventArgs.Empty);
+                    Raise(port, "OnLeave");
                     Click(setting, "btnOK");
                 });
                 Click(menu, "btnSetting");
@@ -82,11 +82,11 @@ namespace MeterToolTests
                 {
                     var port = Get<TextBox>(setting, "txtPortNo");
                     port.Text = "9";
-                    Call(setting, "txtPortNo_Leave", port, EventArgs.Empty);
+                    Raise(port, "OnLeave");
                     Assert.Equal(9, AppData.Setting.PortNo);
                     Click(setting, "btnCancel");
                 });
-                Call(menu, "pctLogo_DoubleClick", menu, EventArgs.Empty);
+                Raise(Get<PictureBox>(menu, "pctLogo"), "OnDoubleClick");
                 Assert.Equal(7, AppData.Setting.PortNo);
                 menu.Close();
             });
@@ -151,7 +151,7 @@ namespace MeterToolTests
                 {
                     grid.CurrentCell = grid[cell.Item1, row];
                     grid.CurrentCell.Value = cell.Item2;
-                    Call(fit, "dgvInput_CellEndEdit", grid, new DataGridViewCellEventArgs(cell.Item1, row));
+                    Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(cell.Item1, row));
                 }
             };
             enter(0, "10.0", "12.0");

@@ -97,7 +97,7 @@ namespace MeterToolTests
                     Assert.Equal("0.4", Get<ComboBox>(shift, "cmbValue_21").Text);   // USER1: -0.4
                     var value = Get<ComboBox>(shift, "cmbValue_01");
                     value.Text = "1.5";
-                    Call(shift, "common_Leave", value, EventArgs.Empty);
+                    Raise(value, "OnLeave");
                     Click(shift, "btnAgree");
                 });
                 Click(menu, "btnCalibrationShift");
@@ -151,7 +151,7 @@ namespace MeterToolTests
                                 {
                                     grid.CurrentCell = grid[column, row];
                                     grid.CurrentCell.Value = points[row, column - 1];
-                                    Call(fit, "dgvInput_CellEndEdit", grid, new DataGridViewCellEventArgs(column, row));
+                                    Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(column, row));
                                 }
                             Click(fit, "btnCalcStart");
                             Click(fit, "btnRegist");
@@ -258,7 +258,7 @@ namespace MeterToolTests
                             {
                                 var bias = Get<TextBox>(grain, "txtBIAS");
                                 bias.Text = "7.5";
-                                Call(grain, "common_Leave", bias, EventArgs.Empty);
+                                Raise(bias, "OnLeave");
                                 Click(grain, "btnReturn");
                             });
                             Click(select, "btnDoEdit");

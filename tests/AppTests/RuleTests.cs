@@ -13,7 +13,7 @@ namespace MeterToolTests
         {
             var control = Get<TextBox>(form, box);
             control.Text = text;
-            Call(form, "common_Leave", control, EventArgs.Empty);
+            Raise(control, "OnLeave");
         }
 
         [Fact]

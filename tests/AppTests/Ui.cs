@@ -111,7 +111,13 @@ namespace MeterToolTests
 
         public static void Click(Form form, string button)
         {
-            Call(form, button + "_Click", Get<Button>(form, button), EventArgs.Empty);
+            Raise(Get<Button>(form, button), "OnClick");
+        }
+
+        /// <summary>Raises a control's event (OnClick, OnLeave, ...) through the handlers wired to it.</summary>
+        public static void Raise(Control control, string on, EventArgs args = null)
+        {
+            Call(control, on, args ?? EventArgs.Empty);
         }
 
         /// <summary>Calls a handler of the form as its control's event would.</summary>
