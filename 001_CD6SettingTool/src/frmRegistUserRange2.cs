@@ -1280,13 +1280,13 @@ namespace CD6SettingTool
                 if(dlgSaveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // ファイルパスの取得
-                    AppData.Setting.ServiceFileName = dlgSaveFile.FileName;
+                    AppData.Setting.UserRangeFileName = dlgSaveFile.FileName;
 
                     // ユーザレンジファイルに書き込み
-                    IsSave = PriveTro.PriveTroMain.XML.Save<t_UserRange>(AppData.UserRange ,AppData.Setting.ServiceFileName ,"CD-6通信ソフト",PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                    IsSave = PriveTro.PriveTroMain.XML.Save<t_UserRange>(AppData.UserRange ,AppData.Setting.UserRangeFileName ,"CD-6通信ソフト",PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS);
                     if(IsSave)
                     {
-                        PriveTro.PriveTroMain.Log.Write(true,"   File Save : " + AppData.Setting.ServiceFileName);
+                        PriveTro.PriveTroMain.Log.Write(true,"   File Save : " + AppData.Setting.UserRangeFileName);
                     }
 
                 }

@@ -172,6 +172,17 @@ namespace MeterToolTests
             Assert.Equal("2.2000", Get<Label>(fit, "lblCalcResult_a2").Text);
             Assert.Equal("-16.0000", Get<Label>(fit, "lblCalcResult_b2").Text);
             Click(fit, "btnRegist");
+
+            string usr = Path.Combine(AppFolder, "fit-test.USR");
+            File.Delete(usr);
+            var file = (ToolStripMenuItem)((MenuStrip)Field(fit, "mnuFile")).Items[0];
+            ChooseFile(usr);
+            file.DropDownItems[1].PerformClick();                    // File - Save
+            Assert.Equal(usr, AppData.Setting.UserRangeFileName);
+            AppData.UserRange.Value_Base[0] = 0;
+            ChooseFile(usr);
+            file.DropDownItems[0].PerformClick();                    // File - Open
+            Assert.Equal(120, AppData.UserRange.Value_Base[0]);
         }
 
         [Fact]
