@@ -127,6 +127,13 @@ namespace MeterToolTests
                     Get<RadioButton>(select, "radUser_02").Checked = true;
                     Expect("frmRegistUserRange3", values =>
                     {
+                        var x2 = Get<TextBox>(values, "txtX2");
+                        x2.Text = "5.0";                                  // below X1 = 10.0
+                        Raise(x2, "OnLeave");
+                        Answer("btnOK1", shown);
+                        Click(values, "btnNext");
+                        x2.Text = "15.0";
+                        Raise(x2, "OnLeave");
                         Expect("frmRegistUserRange2", fit => { FitLines(fit, shown); Click(fit, "btnCancel"); });
                         Click(values, "btnNext");
                         Click(values, "btnCancel");
@@ -137,7 +144,8 @@ namespace MeterToolTests
                 Click(menu, "btnRegistUerRange");
                 menu.Close();
             });
-            Assert.Equal("計算エラー", shown[0].Split('|')[0]);
+            Assert.Equal("入力エラー|X1 が X2 より大きくなっています。|X1 ≦ X2 となるように入力してください。", shown[0]);
+            Assert.Equal("計算エラー", shown[1].Split('|')[0]);
             string registered = File.ReadAllText(ImageFile, System.Text.Encoding.GetEncoding("Shift_JIS"));
             Assert.Contains("<unsignedShort>390</unsignedShort>", registered);   // Y3 = 2.2 * 25.0 - 16
         }
