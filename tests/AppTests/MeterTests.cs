@@ -37,6 +37,7 @@ namespace MeterToolTests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });
+            meter.BeginOutputReadLine();                              // keep its log from filling the pipe
             new SerialLauncher.Launcher();
         }
 
