@@ -192,9 +192,10 @@ namespace CD6SettingTool
                     {
                         l_Double = double.Parse(l_String);
                         l_Double *= P_InpParm[n].Bairitsu;
-                        // The scaled value is cast to an integer, which drops the fraction toward
-                        // zero. At factor 10, "1.27" is stored as 12.
-                        in_val = (Int32)l_Double;
+                        // The scaled value goes through Decimal, which rounds it to 15 significant
+                        // digits, so "0.29" at factor 100 is exactly 29. The cast to an integer then
+                        // drops the fraction toward zero. At factor 10, "1.27" is stored as 12.
+                        in_val = (Int32)(Decimal)l_Double;
                     }
                     catch (Exception e)
                     {

@@ -32,6 +32,8 @@ namespace MeterToolTests
                 Edit(grain, "txtSHIFT", "5.0");                       // range -2.0 .. 2.0
                 Assert.Equal("2.0", Get<TextBox>(grain, "txtSHIFT").Text);
                 Assert.Equal(unchecked((ushort)-20), AppData.CD6Data.D2_Grain[block3 + DEF.ADR.BL01_GRAIN.ADR8_SHIFT]);
+                Edit(grain, "txtGAIN1", "0.29");                      // hundredths: 29, not 28
+                Assert.Equal(29, AppData.CD6Data.D2_Grain[block3 + DEF.ADR.BL01_GRAIN.ADR1_GAIN1]);
                 Edit(grain, "txtFLAG", "1");                          // bit 15
                 Edit(grain, "txtT_CMP2", "0.05");                     // bits 5..9, in hundredths
                 Assert.Equal(0xfcbf, AppData.CD6Data.D2_Grain[block3 + DEF.ADR.BL01_GRAIN.ADRA_HOSEI]);
