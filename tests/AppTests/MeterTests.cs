@@ -253,7 +253,7 @@ namespace MeterToolTests
                     {
                         Expect("frmServiceSelect", select =>
                         {
-                            Assert.Equal(1002, AppData.CD6Data.D2_Grain[2 * 14]);           // seed BIAS of block 3
+                            Assert.Equal(502, AppData.CD6Data.D2_Grain[2 * 14]);            // seed BIAS of block 3
                             Get<RadioButton>(select, "radKind_03").Checked = true;
                             Expect("frmServiceEditGrain", grain =>
                             {
