@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts CD6SettingTool with the stand-ins from stubs/ (see README): socat links a pseudo-terminal
 # pair, the program's port name ("COM" + PortNo) in its folder on one end and the meter stand-in
-# on the other; the program runs through SerialLauncher with the pty ioctl library preloaded.
+# on the other; the program runs through SerialLauncher with the pty ioctl library preloaded and
+# with stubs/fonts.conf, which points the designers' "MS UI Gothic" at IPAGothic.
 set -e
 cd "$(dirname "$0")/.."
 root=$PWD
@@ -26,4 +27,4 @@ meter_pid=$!
 trap 'kill $meter_pid $socat_pid 2>/dev/null' EXIT
 
 cd "$app"
-MONO_IOMAP=all LD_PRELOAD="$root/stubs/bin/libptyioctl.so" mono "$root/stubs/SerialLauncher/bin/Debug/net48/SerialLauncher.exe" "$app/CD6SettingTool.exe"
+MONO_IOMAP=all FONTCONFIG_FILE="$root/stubs/fonts.conf" LD_PRELOAD="$root/stubs/bin/libptyioctl.so" mono "$root/stubs/SerialLauncher/bin/Debug/net48/SerialLauncher.exe" "$app/CD6SettingTool.exe"

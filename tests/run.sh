@@ -4,9 +4,10 @@
 set -e
 cd "$(dirname "$0")/.."
 root=$PWD
-if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v socat >/dev/null || ! command -v gcc >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v socat >/dev/null || ! command -v gcc >/dev/null \
+    || ! fc-list | grep -q IPAGothic; then
     apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel libmono-system-windows-forms4.0-cil xvfb xauth socat gcc fonts-droid-fallback
+    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel libmono-system-windows-forms4.0-cil xvfb xauth socat gcc fonts-ipafont-gothic
 fi
 dotnet build CD6SettingTool.slnx -nologo -v q
 mkdir -p stubs/bin
@@ -22,7 +23,7 @@ fi
 cd tests/AppTests/bin/Debug/net48
 rm -f Setting.xml CD6_EEPROM_Image.xml
 set +e
-MONO_IOMAP=all LD_PRELOAD="$root/stubs/bin/libptyioctl.so" \
+MONO_IOMAP=all FONTCONFIG_FILE="$root/stubs/fonts.conf" LD_PRELOAD="$root/stubs/bin/libptyioctl.so" \
     mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe AppTests.dll -noshadow -parallel none -xml results.xml "$@"
 status=$?
 python3 - <<'PY'
