@@ -97,15 +97,13 @@ namespace PriveTro
                     return false;
                 }
 
-                //ファイルを開く
-                StreamWriter writer 
-                    = new StreamWriter(m_FileName_FullPath, true, System.Text.Encoding.GetEncoding("shift_jis"));
-
-                //テキストを書き込む
-                writer.WriteLine(P_WriteData);
-
-                //閉じる
-                writer.Close();
+                //ファイルを開く（書き込みに失敗しても閉じる）
+                using (StreamWriter writer 
+                    = new StreamWriter(m_FileName_FullPath, true, System.Text.Encoding.GetEncoding("shift_jis")))
+                {
+                    //テキストを書き込む
+                    writer.WriteLine(P_WriteData);
+                }
 
                 m_message = MSG_OK;
                 return true;
@@ -163,9 +161,10 @@ namespace PriveTro
             }
             catch (Exception ex)
             {
-                // A failure here is only printed to the console, and Write returns false with
-                // ResulMessage still holding the previous call's text.
+                // A failure here is printed to the console, and Write returns false with
+                // ResulMessage holding this error.
                 Console.WriteLine(ex.Message);
+                m_message = MSG_ERROR + ex.Message;
                 return false;
             }
         }

@@ -44,11 +44,12 @@ namespace PriveTro
                 // element.
                 ns.Add("ProjectName", P_ProjectName);
 
-                // false overwrites any existing file instead of appending to it.
-                StreamWriter writer = new StreamWriter(P_FileName, false, System.Text.Encoding.GetEncoding(P_Encoding));
-
-                serializer.Serialize(writer, P_XMLData, ns);
-                writer.Close();
+                // false overwrites any existing file instead of appending to it. The file is closed
+                // even when serializing throws.
+                using (StreamWriter writer = new StreamWriter(P_FileName, false, System.Text.Encoding.GetEncoding(P_Encoding)))
+                {
+                    serializer.Serialize(writer, P_XMLData, ns);
+                }
 
                 m_message = MSG_OK;
                 return true;
@@ -68,22 +69,23 @@ namespace PriveTro
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Type));
-                StreamReader reader = new StreamReader(P_FileName, System.Text.Encoding.GetEncoding(P_Encoding));
+                // The file is closed even when reading it fails.
+                using (StreamReader reader = new StreamReader(P_FileName, System.Text.Encoding.GetEncoding(P_Encoding)))
+                {
+                    // 外部エンティティを解決しない
+                    XmlReaderSettings settings = new XmlReaderSettings();
+                    // A file containing a DOCTYPE is rejected, and Load returns false.
+                    settings.DtdProcessing = DtdProcessing.Prohibit;
+                    settings.XmlResolver = null;
+                    XmlReader xmlReader = XmlReader.Create(reader, settings);
 
-                // 外部エンティティを解決しない
-                XmlReaderSettings settings = new XmlReaderSettings();
-                // A file containing a DOCTYPE is rejected, and Load returns false.
-                settings.DtdProcessing = DtdProcessing.Prohibit;
-                settings.XmlResolver = null;
-                XmlReader xmlReader = XmlReader.Create(reader, settings);
+                    Type newData;
+                    newData = (Type)serializer.Deserialize(xmlReader);
 
-                Type newData;
-                newData = (Type)serializer.Deserialize(xmlReader);
-
-                // P_XMLData is replaced only after deserialization succeeds, so on any failure the
-                // caller's value is kept.
-                P_XMLData = newData;
-                reader.Close();
+                    // P_XMLData is replaced only after deserialization succeeds, so on any failure the
+                    // caller's value is kept.
+                    P_XMLData = newData;
+                }
 
                 m_message = MSG_OK;
                 return true;

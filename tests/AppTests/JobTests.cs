@@ -49,6 +49,14 @@ namespace MeterToolTests
                 menu.Show();
                 Assert.True(menu.IsDisposed);
                 Assert.False(File.Exists(SettingFile));
+
+                File.WriteAllText(SettingFile, "not xml");             // unreadable: the load must let go of it
+                AppData.Setting = new t_Setting();
+                Expect("frmSetting", setting => Click(setting, "btnOK"));
+                menu = new frmMenu();
+                menu.Show();
+                Assert.Contains("<Language>Japanese</Language>", File.ReadAllText(SettingFile, System.Text.Encoding.GetEncoding("Shift_JIS")));
+                menu.Close();
             });
         }
 
@@ -71,6 +79,11 @@ namespace MeterToolTests
                     port.Text = "100";
                     Raise(port, "OnLeave");
                     Assert.Equal("1", port.Text);
+                    var ports = Get<ListBox>(setting, "lstPorts");
+                    ports.Items.Add("USB Serial (R) Port (COM12)");
+                    ports.SelectedIndex = 0;
+                    Raise(ports, "OnDoubleClick");
+                    Assert.Equal("12", port.Text);
                     port.Text = "7";
                     Raise(port, "OnLeave");
                     Click(setting, "btnOK");
