@@ -176,6 +176,7 @@ namespace CD6SettingTool
                     m_grp2.DrawLine(pen, x1, y1, x2, y2);
                     m_grp1L.DrawLine(pen, x1 * 2, y1 * 2, x2 * 2, y2 * 2);
                     m_grp2L.DrawLine(pen, x1 * 2, y1 * 2, x2 * 2, y2 * 2);
+                    pen.Dispose();
                 }
                 for (short j = VALUE_Y_MIN; j <= VALUE_Y_MAX; j += VALUE_Y_STEP2)
                 {
@@ -205,6 +206,7 @@ namespace CD6SettingTool
                     m_grp2.DrawLine(pen, x1, y1, x2, y2);
                     m_grp1L.DrawLine(pen, x1 * 2, y1 * 2, x2 * 2, y2 * 2);
                     m_grp2L.DrawLine(pen, x1 * 2, y1 * 2, x2 * 2, y2 * 2);
+                    pen.Dispose();
                 }
                 DrawStringCenter(m_grp1, m_Title1[0], m_font, 180, 13, 0);
                 DrawStringCenter(m_grp1, m_Title1[1], m_font, 180, 30, 0);
@@ -314,6 +316,7 @@ namespace CD6SettingTool
                     DrawLine(m_grp1L, 2, (short)X, (short)Y, (short)X_Max, (short)Y_Gap, pen);
                     #endregion
                 }
+                pen.Dispose();
                 m_pctGraph1.Image = m_canvas1;
                 m_pctGraph2.Image = m_canvas2;
                 m_message = MSG_OK;
@@ -381,6 +384,7 @@ namespace CD6SettingTool
                     P_Grp.DrawImage(canvasWK, p);
 
                 }
+                sfWK.Dispose();
                 grpWK.Dispose();
                 canvasWK.Dispose();
                 m_message = MSG_OK;

@@ -56,9 +56,8 @@ namespace CD6SettingTool
                 if (P_InpParm[n].MinVal < 0)
                 {
                     // Only fields whose MinVal is negative are treated as two's complement 16-bit
-                    // values. A raw 0xFFFF becomes -1. A raw value of exactly 32768 stays positive
-                    // here.
-                    if (l_Value > 32768)
+                    // values. A raw 0xFFFF becomes -1, and a raw 0x8000 becomes -32768.
+                    if (l_Value >= 32768)
                     {
                         l_Value -= 65536;
                     }

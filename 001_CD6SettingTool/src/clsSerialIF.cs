@@ -162,15 +162,16 @@ namespace CD6SettingTool
                     return false;
                 }
 
-                // StartAdr and Size may each be 0 to 4096 inclusive. BlockNo is not range-checked
-                // here; GetStartAdr and the array indexing rely on it being 1 or more.
+                // StartAdr may be 0 to 4096 inclusive, and Size 0 to 15, the most one hex digit of
+                // the frame's word count can hold. BlockNo is not range-checked here; GetStartAdr
+                // and the array indexing rely on it being 1 or more.
                 if ((P_StartAdr < 0) || (P_StartAdr > 4096))
                 {
                     m_message = MSG_PARAMETER_ERROR;
                     return false;
                 }
 
-                if ((P_Size < 0) || (P_Size > 4096))
+                if ((P_Size < 0) || (P_Size > 15))
                 {
                     m_message = MSG_PARAMETER_ERROR;
                     return false;
@@ -330,8 +331,7 @@ namespace CD6SettingTool
                 cnt = 0;
                 m_SndBuf[cnt++] = 0x02;		                                // STX
 		        m_SndBuf[cnt++] = 0x31;		                                // 半角文字コード＝’１’
-		        // Only the low nibble of Size fits in this single character, so the word count
-		        // sent is Size & 0xF.
+		        // The word count is this single character; AddQueue keeps Size within 0 to 15.
 		        m_SndBuf[cnt++] = Dec_To_Hex(InfoIF.Size);	                // ワードアクセス数
                 Adr = GetStartAdr();
                 if (Adr < 0) return false;
@@ -362,7 +362,8 @@ namespace CD6SettingTool
                         // 成功？
                         if (Result)
                         {
-                            RecData_To_Memory(InfoIF.BlockName, InfoIF.BlockNo, InfoIF.StartAdr, InfoIF.Size);
+                            // A reply that does not hold the requested words stores nothing and fails the read.
+                            Result = RecData_To_Memory(InfoIF.BlockName, InfoIF.BlockNo, InfoIF.StartAdr, InfoIF.Size);
                             break;
                         }
                         else
@@ -496,6 +497,7 @@ namespace CD6SettingTool
                     }
                 }
 
+                Result = true;
                 return Result;
             }
             catch (Exception e)
@@ -853,6 +855,7 @@ namespace CD6SettingTool
             {
                 m_RecPos_Read = 0;
                 m_RecPos_Write = 0;
+                m_STXFlg = false;
                 m_ETXFlg = false;
                 m_BCCFlg = false;
                 m_CRFlg = false;

@@ -47,6 +47,7 @@ namespace CD6SettingTool
                 if (!Read_CD6())
                 {
                     Close();
+                    return;
                 }
 
                 //初期化
@@ -130,17 +131,23 @@ namespace CD6SettingTool
                 Boolean rtn = true;
 
                 //指定されたUSERのｺﾋﾟｰ情報領域に、ｺﾋﾟｰ元のINDEX番号を１引いた値を格納する
-                AppData.CD6Data.D3_User[((m_CopyTo - 1) * DEF.ADR.BL21_USER.ADR_SIZE) + DEF.ADR.BL21_USER.ADR7_COPY_INFO] = (UInt16)(m_CopyFrom - (UInt16)1);
+                int idxCopyInfo = ((m_CopyTo - 1) * DEF.ADR.BL21_USER.ADR_SIZE) + DEF.ADR.BL21_USER.ADR7_COPY_INFO;
+                UInt16 oldCopyInfo = AppData.CD6Data.D3_User[idxCopyInfo];
+                AppData.CD6Data.D3_User[idxCopyInfo] = (UInt16)(m_CopyFrom - (UInt16)1);
 
                 // The word just set holds the kind number minus one, so kind 03 is stored as 2.
                 // Only this slot's copy-info word is queued and sent, and the result labels are
-                // redrawn only when the transfer reports success.
+                // redrawn only when the transfer reports success; on failure the old word is put back.
                 rtn = Write_CD6();
 
                 if (rtn)
                 {
                     //ｺﾋﾟｰ結果表示処理
                     Disp_CopyResult();
+                }
+                else
+                {
+                    AppData.CD6Data.D3_User[idxCopyInfo] = oldCopyInfo;
                 }
 
                 // Focus goes back to the selected source kind. Its name is rebuilt from
@@ -283,7 +290,7 @@ namespace CD6SettingTool
                     }
                     else
                     {
-                        cntl.BackColor = this.grpCopyFrom.BackColor;
+                        cntl.BackColor = this.grpCopyTo.BackColor;
                     }
                 }
                 return true;

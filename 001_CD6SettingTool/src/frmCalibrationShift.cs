@@ -43,7 +43,7 @@ namespace CD6SettingTool
                 PriveTro.PriveTroMain.MULT_CTRL.Translate(this, AppData.Setting.Language);
 
                 // 機械を読み出し
-                if (false == Read_CD6()) { this.Close(); } // エラーの殆どのメッセージ表示まで終わっているので、このままクローズ
+                if (false == Read_CD6()) { this.Close(); return; } // エラーの殆どのメッセージ表示まで終わっているので、このままクローズ
 
                 // 表示処理
                 DispJob();

@@ -28,7 +28,7 @@ namespace CD6SettingTool
                 {
                    
                            Close();
-
+                           return;
                     
 
                 }
@@ -46,11 +46,13 @@ namespace CD6SettingTool
                 {
                     PriveTroMain.Log.Write(true, " Can't Read : " + DEF.FILENAME.MULTILANGUAGE_CONTROLS_FILENAME);
                     Close();
+                    return;
                 }
                 if (PriveTroMain.MULT_MSG.Init(DEF.FILENAME.MULTILANGUAGE_MESSAGES_FILENAME) == false)
                 {
                     PriveTroMain.Log.Write(true, " Can't Read : " + DEF.FILENAME.MULTILANGUAGE_MESSAGES_FILENAME);
                     Close();
+                    return;
                 }
 
                 // 設定ファイル呼出し
@@ -119,8 +121,8 @@ namespace CD6SettingTool
             try
             {
                 // The menu is hidden and disabled so it cannot be clicked while the child screen
-                // is open. Enabled and ShowTopMost restore it only after the dialog returns
-                // normally.
+                // is open. Enabled and ShowTopMost restore it after the dialog returns, and in the
+                // catch when the screen throws.
                 Hide();
                 Enabled = false;
 
@@ -137,6 +139,8 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnCalibrationShift_Click:" + ex.Message);
+                Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }
@@ -160,6 +164,8 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnCalibrationCopy_Click:" + ex.Message);
+                Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }
@@ -183,6 +189,8 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnRegistUerRange_Click:" + ex.Message);
+                Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }
@@ -206,6 +214,8 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnRecMeasurement_Click:" + ex.Message);
+                Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }
@@ -229,6 +239,8 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnRecAllData_Click:" + ex.Message);
+                Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }
@@ -286,6 +298,7 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnService_Click:" + ex.Message);
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
             }
         }

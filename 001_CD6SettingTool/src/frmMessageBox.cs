@@ -33,7 +33,7 @@ namespace CD6SettingTool
         {
             // Order matters. Translate sets the button captions, pf_DispMsg then overwrites the
             // caption and both labels with the coded message, and pf_SelectPanel shows one button
-            // set. A false return closes the form with Result still Cancel.
+            // set. A false return, or an exception, closes the form with Result still Cancel.
             try
             {
                 //フォームの表示位置
@@ -58,7 +58,10 @@ namespace CD6SettingTool
                 WINDOWS.ShowTopMost(this);
             }
             catch (Exception ex)
-            { Log.Write(true, "    ◆Error:" + this.Name + ":frmMessageBox_Load:" + ex.Message); }
+            {
+                Log.Write(true, "    ◆Error:" + this.Name + ":frmMessageBox_Load:" + ex.Message);
+                Close();
+            }
         }
 
         /// <summary>OKボタン1クリック時の処理</summary>

@@ -300,9 +300,9 @@ namespace CD6SettingTool
                     wk_Moist = AppData.CD6Data.D5_Suibun[pos++];
 
                     // Each record takes two words, kind and count first, then moisture. A record
-                    // is listed only when bit 0x80 of the first word is clear, so slots holding
+                    // is listed only when bit 15 of the first word is clear, so slots holding
                     // 0xffff are skipped. Example: 0x0C05 gives kind 03 and count 5.
-                    if ((wk_Count & 0x80) == 0)
+                    if ((wk_Count & 0x8000) == 0)
                     {
                         // Numbering counts only listed records, so skipped slots leave no gaps.
                         m_data.No = No++;
@@ -462,8 +462,11 @@ namespace CD6SettingTool
                 //データを格納
                 for (i = 0; i < dgvRecData.Rows.Count; i++)
                 {
+                    // A memo holding a comma or a quote is quoted, so it stays one column.
+                    string memo = Convert.ToString(dgvRecData[5, i].Value);
+                    if (memo.IndexOfAny(new char[] { ',', '"' }) >= 0) memo = "\"" + memo.Replace("\"", "\"\"") + "\"";
                     strLine = dgvRecData[0, i].Value + "," +  dgvRecData[1, i].Value + "," + dgvRecData[2, i].Value + "," +
-                              dgvRecData[3, i].Value + "," + dgvRecData[4, i].Value + "," + dgvRecData[5, i].Value;
+                              dgvRecData[3, i].Value + "," + dgvRecData[4, i].Value + "," + memo;
 
                     sw1.WriteLine(strLine);
                 }

@@ -177,9 +177,9 @@ namespace CD6SettingTool
                         //DataGridView に 1ライン追加
                         this.Invoke(new Delegate_write(dgvRecData_Add1Line), m_data);
 
-                        //
+                        // Saved on the UI thread, like a memo edit, so the two never write the file at once.
                         string File_Path = AppData.Setting.DataRecSaveFolderName + "\\" + AppData.Setting.DataRecSaveFileName;
-                        if (!FileSave(File_Path))
+                        if (!(bool)this.Invoke(new Func<string, bool>(FileSave), File_Path))
                         {
                             MSG.MessageBoxShow(112, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
                         }
@@ -382,7 +382,10 @@ namespace CD6SettingTool
                 //4:Memo
                 for (i = 0; i < dgvRecData.Rows.Count; i++)
                 {
-                    Msg = dgvRecData[0, i].Value + "," + dgvRecData[1, i].Value + "," + dgvRecData[2, i].Value + "," + dgvRecData[3, i].Value + "," + dgvRecData[4, i].Value;
+                    // A memo holding a comma or a quote is quoted, so it stays one column.
+                    String Memo = Convert.ToString(dgvRecData[4, i].Value);
+                    if (Memo.IndexOfAny(new char[] { ',', '"' }) >= 0) Memo = "\"" + Memo.Replace("\"", "\"\"") + "\"";
+                    Msg = dgvRecData[0, i].Value + "," + dgvRecData[1, i].Value + "," + dgvRecData[2, i].Value + "," + dgvRecData[3, i].Value + "," + Memo;
                     sw1.WriteLine(Msg);
                 }
                 sw1.Close();

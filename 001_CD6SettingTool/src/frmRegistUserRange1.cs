@@ -552,6 +552,10 @@ namespace CD6SettingTool
             {
                 //エラー出力
                 PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":btnOK_Click:" + ex.Message);
+
+                //このフォームを再度使用可能にして表示する
+                this.Enabled = true;
+                PriveTroMain.WINDOWS.ShowTopMost(this);
             }
         }
 

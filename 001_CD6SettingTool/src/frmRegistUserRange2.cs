@@ -1176,6 +1176,7 @@ namespace CD6SettingTool
                 {
                     // If the device read fails, the dialog is closed.
                     this.Close();
+                    return;
                 }
 
                 // 表示処理
@@ -1226,8 +1227,8 @@ namespace CD6SettingTool
             try
             {
                 System.Windows.Forms.OpenFileDialog dlgOpenFile = new System.Windows.Forms.OpenFileDialog();
-                // 初期フォルダを設定
-                dlgOpenFile.InitialDirectory = AppData.Setting.UserRangeFileName;
+                // 初期フォルダを設定（設定は前回のファイルのパス）
+                if (AppData.Setting.UserRangeFileName != "") dlgOpenFile.InitialDirectory = System.IO.Path.GetDirectoryName(AppData.Setting.UserRangeFileName);
                 // ファイルの種類を指定
                 dlgOpenFile.Filter = "CD6 UserRange File|*.USR";
 
@@ -1271,8 +1272,8 @@ namespace CD6SettingTool
             try
             {
                 System.Windows.Forms.SaveFileDialog dlgSaveFile = new System.Windows.Forms.SaveFileDialog();
-                // 初期フォルダを設定
-                dlgSaveFile.InitialDirectory = AppData.Setting.UserRangeFileName;
+                // 初期フォルダを設定（設定は前回のファイルのパス）
+                if (AppData.Setting.UserRangeFileName != "") dlgSaveFile.InitialDirectory = System.IO.Path.GetDirectoryName(AppData.Setting.UserRangeFileName);
                 // ファイルの種類を指定
                 dlgSaveFile.Filter = "CD6 UserRange File|*.USR";
 

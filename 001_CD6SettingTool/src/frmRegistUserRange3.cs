@@ -70,6 +70,7 @@ namespace CD6SettingTool
                 if (!Read_CD6())
                 {
                     this.Close();
+                    return;
                 }
                 // 2019/07/09 Add End
                 

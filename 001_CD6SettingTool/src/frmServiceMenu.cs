@@ -95,8 +95,8 @@ namespace CD6SettingTool
             {
                 OpenFileDialog ofd = new OpenFileDialog();
 
-                //はじめに表示されるフォルダを指定する
-                ofd.InitialDirectory = AppData.Setting.ServiceFileName;
+                //はじめに表示されるフォルダを指定する（設定は前回のファイルのパス）
+                if (AppData.Setting.ServiceFileName != "") ofd.InitialDirectory = System.IO.Path.GetDirectoryName(AppData.Setting.ServiceFileName);
 
                 //[ファイルの種類]に表示される選択肢を指定する
                 ofd.Filter = "CD6 Service File|*.CD6";

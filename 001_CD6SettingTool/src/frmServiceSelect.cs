@@ -227,7 +227,8 @@ namespace CD6SettingTool
             try
             {
                 System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
-                sfd.InitialDirectory = AppData.Setting.ServiceFileName;
+                // The setting holds the last file's full path; the dialog opens in its folder.
+                if (AppData.Setting.ServiceFileName != "") sfd.InitialDirectory = System.IO.Path.GetDirectoryName(AppData.Setting.ServiceFileName);
                 sfd.Filter = "CD6 Service File|*.CD6";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {

@@ -109,8 +109,10 @@ namespace CD6SettingTool
                 string sItem = lstPorts.Text;
 
                 /// 先頭から「(COM」と「)」にいる間の文字列を取得
+                // The ")" is looked for after "COM", so an earlier one in the device name, as in
+                // "(R)", is passed over.
                 int nIndexOfCom = sItem.IndexOf("COM") + 3;
-                int nIndexOfBecket = sItem.IndexOf(")");
+                int nIndexOfBecket = sItem.IndexOf(")", nIndexOfCom);
 
                 // With no ")" after the digits, exactly one character is taken, e.g. "COM3" gives
                 // "3".

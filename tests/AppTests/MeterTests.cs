@@ -195,6 +195,8 @@ namespace MeterToolTests
                         meter.Measure("16.80 21.0 21");
                         WaitFor(() => grid.Rows.Count == 2);
                         foreach (DataGridViewRow row in grid.Rows) rows.Add(row.Cells[1].Value + " " + row.Cells[2].Value);
+                        grid[4, 0].Value = "wet, stones";
+                        Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(4, 0));
                         Click(reception, "btnRecEnd");
                         Click(reception, "btnFinish");
                     });
@@ -207,6 +209,7 @@ namespace MeterToolTests
             string saved = File.ReadAllText(file, System.Text.Encoding.Unicode);
             Assert.Contains("穀種03", saved);
             Assert.Contains("USER1", saved);
+            Assert.Contains(",\"wet, stones\"", saved);
         }
 
         [Fact]
@@ -226,7 +229,10 @@ namespace MeterToolTests
                 Expect("frmRecAllData", bulk =>
                 {
                     Click(bulk, "btnRecStart");
-                    listed = Get<DataGridView>(bulk, "dgvRecData").Rows.Count;
+                    var grid = Get<DataGridView>(bulk, "dgvRecData");
+                    listed = grid.Rows.Count;
+                    grid[5, 0].Value = "dry, clean";
+                    Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(5, 0));
                     Answer("btnYes3");
                     Click(bulk, "btnDelete");
                     Click(bulk, "btnFinish");
@@ -234,8 +240,10 @@ namespace MeterToolTests
                 Click(menu, "btnRecAllData");
                 menu.Close();
             });
-            Assert.Equal(5, listed);                                  // seed: five used records
-            Assert.Contains("穀種05", File.ReadAllText(file, System.Text.Encoding.Unicode));
+            Assert.Equal(5, listed);                                  // seed: five used records, one counting 150
+            string saved = File.ReadAllText(file, System.Text.Encoding.Unicode);
+            Assert.Contains("穀種05", saved);
+            Assert.Contains(",\"dry, clean\"", saved);
             Assert.Equal(0xffff, meter.Word(Records));
             Assert.Equal(0, meter.Word(432 + 5));
         }
@@ -297,10 +305,10 @@ namespace MeterToolTests
 
         /// <summary>The frame rules clsSerialIF applies to the meter's replies.</summary>
         [Fact]
-        public void NakIsRetriedAndAReplyWithTheWrongWordCountStoresNothing()
+        public void NakIsRetriedAndAReplyStoresOnlyTheRequestedWordCount()
         {
             string log = Path.Combine(AppFolder, "Log", "LogFile_" + DateTime.Now.Day.ToString("00") + ".Log");
-            bool past1023 = true, sixteenWords = false;
+            bool past1023 = true, sixteenWords = true;
             int sent = 0;
             Run(() =>
             {
@@ -312,14 +320,19 @@ namespace MeterToolTests
                 past1023 = serial.CD6IF();
                 sent = File.ReadAllLines(log).Count(l => l.Contains("SND")) - before;
 
-                AppData.CD6Data.D2_Grain[0] = 0x1111;
-                serial.AddQueue(0, 1, "D2_Grain", 1, 0, 16);             // 16 words go out as count 0
-                sixteenWords = serial.CD6IF();
+                sixteenWords = serial.AddQueue(0, 1, "D2_Grain", 1, 0, 16);   // the count is one hex digit
             });
             Assert.False(past1023);
             Assert.Equal(3, sent);
-            Assert.True(sixteenWords);
+            Assert.False(sixteenWords);
+
+            var reply = new clsSerialIF();
+            reply.com_RecData(System.Text.Encoding.ASCII.GetBytes("\u000212ABCD1234\u0003B\r"));
+            AppData.CD6Data.D2_Grain[0] = 0x1111;
+            Assert.False(reply.RecData_To_Memory("D2_Grain", 1, 0, 3));            // two words for three
             Assert.Equal(0x1111, AppData.CD6Data.D2_Grain[0]);
+            Assert.True(reply.RecData_To_Memory("D2_Grain", 1, 0, 2));
+            Assert.Equal(0xABCD, AppData.CD6Data.D2_Grain[0]);
         }
     }
 }
