@@ -327,18 +327,22 @@ namespace CD6SettingTool
 
                 // Win32_PnPEntity lists every Plug and Play device. Only those whose Name contains
                 // a COM port are kept, e.g. "USB Serial Port (COM3)".
-                ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");
-                ManagementObjectCollection manageObjCol = mcPnPEntity.GetInstances();
-
-                foreach (ManagementObject manageObj in manageObjCol)
+                using (ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity"))
+                using (ManagementObjectCollection manageObjCol = mcPnPEntity.GetInstances())
                 {
-                    Object namePropertyValue = manageObj.GetPropertyValue("Name");
-                    if (namePropertyValue != null)
+                    foreach (ManagementObject manageObj in manageObjCol)
                     {
-                        String name = namePropertyValue.ToString();
-                        if (regex.IsMatch(name))
+                        using (manageObj)
                         {
-                            _comportList.Add(name);
+                            Object namePropertyValue = manageObj.GetPropertyValue("Name");
+                            if (namePropertyValue != null)
+                            {
+                                String name = namePropertyValue.ToString();
+                                if (regex.IsMatch(name))
+                                {
+                                    _comportList.Add(name);
+                                }
+                            }
                         }
                     }
                 }
