@@ -26,5 +26,6 @@ mono stubs/MeterStandIn/bin/Debug/net48/MeterStandIn.exe "$app/meter-line" "$mem
 meter_pid=$!
 trap 'kill $meter_pid $socat_pid 2>/dev/null' EXIT
 
+mkdir -p "$HOME/Desktop"   # Mono's file dialog opens there and refuses to open or save while it is missing
 cd "$app"
 MONO_IOMAP=all FONTCONFIG_FILE="$root/stubs/fonts.conf" LD_PRELOAD="$root/stubs/bin/libptyioctl.so" mono "$root/stubs/SerialLauncher/bin/Debug/net48/SerialLauncher.exe" "$app/CD6SettingTool.exe"

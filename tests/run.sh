@@ -20,11 +20,13 @@ if [ -z "$DISPLAY" ]; then
     export DISPLAY=:97
     sleep 1
 fi
+# Mono's file dialog opens in ~/Desktop and refuses to open or save while that folder is missing.
+mkdir -p "$HOME/Desktop"
 cd tests/AppTests/bin/Debug/net48
 rm -f Setting.xml CD6_EEPROM_Image.xml
 set +e
 MONO_IOMAP=all FONTCONFIG_FILE="$root/stubs/fonts.conf" LD_PRELOAD="$root/stubs/bin/libptyioctl.so" \
-    mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe AppTests.dll -noshadow -parallel none -xml results.xml "$@"
+    timeout -k 10 1800 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe AppTests.dll -noshadow -parallel none -xml results.xml "$@"
 status=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
