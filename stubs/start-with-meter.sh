@@ -6,7 +6,7 @@
 set -e
 cd "$(dirname "$0")/.."
 root=$PWD
-app=$root/001_CD6SettingTool/bin/Debug/net48
+app=$root/CD6SettingTool/bin/Debug/net48
 dotnet build CD6SettingTool.slnx -nologo -v q
 mkdir -p stubs/bin
 gcc -shared -fPIC -o stubs/bin/libptyioctl.so stubs/ptyioctl.c -ldl
