@@ -142,7 +142,7 @@ namespace CD6SettingTool
             try
             {
                 // ガード
-                if ((P_Kubun_RW != 0) && (P_Kubun_RW != 1))
+                if ((P_Kubun_RW != QUEUE.RECV) && (P_Kubun_RW != QUEUE.TRANS))
                 {
                     m_message = MSG_PARAMETER_ERROR;
                     return false;
@@ -241,7 +241,7 @@ namespace CD6SettingTool
                                                   ",Adr=" + InfoIF.StartAdr.ToString("X") + ",Size=" + InfoIF.Size.ToString("X"));
 
                 // JOB分岐
-                if (InfoIF.Kubun_RW == 0)
+                if (InfoIF.Kubun_RW == QUEUE.RECV)
                 {
                     if (!ReadJob()) return false;       
                 }
@@ -323,7 +323,7 @@ namespace CD6SettingTool
 
                 // The buffer must be zeroed first. GetBCC and LogWrite_SendData both stop at the
                 // first zero byte, and that zero marks the end of the frame built so far.
-                for (cnt = 0; cnt < 256; cnt++)
+                for (cnt = 0; cnt < DEF.COM.BUFFER_SIZE; cnt++)
                 {
                     m_SndBuf[cnt] = 0;
                 }
@@ -522,7 +522,7 @@ namespace CD6SettingTool
             try
             {
 
-                for (cnt = 0; cnt < 256; cnt++)
+                for (cnt = 0; cnt < DEF.COM.BUFFER_SIZE; cnt++)
                 {
                     m_SndBuf[cnt] = 0;
                 }
@@ -695,7 +695,7 @@ namespace CD6SettingTool
         {
             byte BCC = 0;
 
-            for (short i = 0; i < 256; i++)
+            for (short i = 0; i < DEF.COM.BUFFER_SIZE; i++)
             {
                 if (P_Buf[i] == 0) break;
                 BCC ^= P_Buf[i];
@@ -710,7 +710,7 @@ namespace CD6SettingTool
         private void LogWrite_SendData(byte[] P_Buf)
         {
             String Str = "      SND : ";
-            for (short i = 0; i < 256; i++)
+            for (short i = 0; i < DEF.COM.BUFFER_SIZE; i++)
             {
                 if (P_Buf[i] == 0) break;
                 Str = Str + P_Buf[i].ToString("X2") + ",";

@@ -363,12 +363,12 @@ namespace CD6SettingTool
                 {
                     // Queues one word at the shift offset for each grain kind. Nothing is sent
                     // until CD6IF runs. Only the first argument differs from Write_CD6.
-                    SerialIF.AddQueue(0, 1, "D2_Grain", i, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", i, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);
                 }
                 // User kinds are queued after grain kinds, matching the P_Kind order.
                 for (short i = 1; i <= DEF.ADR.BL21_USER.ADR_MAX; i++)
                 {
-                    SerialIF.AddQueue(0, 1, "D3_User", i, (short)DEF.ADR.BL21_USER.ADR8_SHIFT, 1);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D3_User", i, (short)DEF.ADR.BL21_USER.ADR8_SHIFT, 1);
                 }
 
                 // Runs the whole queued batch. The result covers every item, not each one
@@ -394,11 +394,11 @@ namespace CD6SettingTool
                 // updated from the screen.
                 for (short i = 1; i <= DEF.ADR.BL01_GRAIN.ADR_MAX; i++)
                 {
-                    SerialIF.AddQueue(1, 1, "D2_Grain", i, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D2_Grain", i, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);
                 }
                 for (short i = 1; i <= DEF.ADR.BL21_USER.ADR_MAX; i++)
                 {
-                    SerialIF.AddQueue(1, 1, "D3_User", i, (short)DEF.ADR.BL21_USER.ADR8_SHIFT, 1);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D3_User", i, (short)DEF.ADR.BL21_USER.ADR8_SHIFT, 1);
                 }
 
                 return SerialIF.CD6IF();

@@ -425,9 +425,9 @@ namespace CD6SettingTool
         {
             clsSerialIF cs = new clsSerialIF();
 
-            cs.AddQueue(0, 1, "D2_Grain", 1, 0, 3);
-            cs.AddQueue(0, 1, "D2_Grain", 2, 0, 3);
-            cs.AddQueue(0, 1, "D2_Grain", 3, 0, 3);
+            cs.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", 1, 0, 3);
+            cs.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", 2, 0, 3);
+            cs.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", 3, 0, 3);
             cs.CD6IF();
         }
 

@@ -353,10 +353,10 @@ namespace CD6SettingTool
                 {
                     // Requests are only queued here. The result of CD6IF decides whether the
                     // caller lists and saves.
-                    SerialIF.AddQueue(0, 1, "D5_Moist", ADR, 0, (short)DEF.ADR.BL31_SUIBUN.IF_ADR_SIZE);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D5_Moist", ADR, 0, (short)DEF.ADR.BL31_SUIBUN.IF_ADR_SIZE);
                 }
                 //アベレージ数ADR（平均採取数用）
-                SerialIF.AddQueue(0, 1, "D4_Setting", 1, 0, (short)DEF.ADR.BL30_SETTING.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D4_Setting", 1, 0, (short)DEF.ADR.BL30_SETTING.ADR_SIZE);
 
                 //cd6から設定値を取得
                 return SerialIF.CD6IF();
@@ -379,11 +379,11 @@ namespace CD6SettingTool
                 //一括ライト
                 for (short ADR = 1; ADR <= DEF.ADR.BL31_SUIBUN.IF_ADR_MAX; ADR++)
                 {
-                    SerialIF.AddQueue(1, 1, "D5_Moist", ADR, 0, (short)DEF.ADR.BL31_SUIBUN.IF_ADR_SIZE);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D5_Moist", ADR, 0, (short)DEF.ADR.BL31_SUIBUN.IF_ADR_SIZE);
                 }
 
                 //アベレージ数ADR（平均採取数用）
-                SerialIF.AddQueue(1, 1, "D4_Setting", 1, (short)DEF.ADR.BL30_SETTING.ADR5_AVE_COUNTER, 1);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D4_Setting", 1, (short)DEF.ADR.BL30_SETTING.ADR5_AVE_COUNTER, 1);
 
                 //cd6に設定値を書き込み
                 return SerialIF.CD6IF();

@@ -2342,7 +2342,7 @@ namespace CD6SettingTool
             {
                 // Transfers ADR_SIZE entries of this user's D3_User block from offset 0. It
                 // differs from Write_CD6 only in the first argument.
-                SerialIF.AddQueue(0,1,"D3_User",m_UserNo,0,(short)DEF.ADR.BL21_USER.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.RECV,1,"D3_User",m_UserNo,0,(short)DEF.ADR.BL21_USER.ADR_SIZE);
                 return(SerialIF.CD6IF());
             }
             catch(System.Exception ex)
@@ -2360,7 +2360,7 @@ namespace CD6SettingTool
         {
             try
             {
-                SerialIF.AddQueue(1,1,"D3_User",m_UserNo,0,(short)DEF.ADR.BL21_USER.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS,1,"D3_User",m_UserNo,0,(short)DEF.ADR.BL21_USER.ADR_SIZE);
                 return(SerialIF.CD6IF());
             }
             catch(System.Exception ex)

@@ -265,7 +265,7 @@ namespace CD6SettingTool
             {
                 // Queues one request for the user's whole block, offset 0, ADR_SIZE words. It
                 // differs from Write_CD6 only in the first argument.
-                SerialIF.AddQueue(0, 1, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE);
                 // The result of running the queue is returned, so a false value stops the load.
                 return SerialIF.CD6IF();
             }
@@ -282,7 +282,7 @@ namespace CD6SettingTool
             {
                 // Writes back the same whole block that Read_CD6 fetched, including words not
                 // shown on this form.
-                SerialIF.AddQueue(1, 1, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE);
                 return SerialIF.CD6IF();
             }
             catch (Exception exp)

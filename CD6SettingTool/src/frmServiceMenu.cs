@@ -209,16 +209,16 @@ namespace CD6SettingTool
             try
             {
                 //Common
-                SerialIF.AddQueue(0, 1, "D1_Common", 1, 0, (Int16)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D1_Common", 1, 0, (Int16)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 //Grain
                 for (Int16 i = 1; i <= (Int16)DEF.ADR.BL01_GRAIN.ADR_MAX; i++)
                 {
-                    SerialIF.AddQueue(0, 1, "D2_Grain", i, 0, (Int16)DEF.ADR.BL01_GRAIN.ADR_SIZE);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", i, 0, (Int16)DEF.ADR.BL01_GRAIN.ADR_SIZE);
                 }
                 //User
                 for (Int16 i = 1; i <= (Int16)DEF.ADR.BL21_USER.ADR_MAX; i++)
                 {
-                    SerialIF.AddQueue(0, 1, "D3_User", i, 0, (Int16)DEF.ADR.BL21_USER.ADR_SIZE);
+                    SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D3_User", i, 0, (Int16)DEF.ADR.BL21_USER.ADR_SIZE);
                 }
                 return SerialIF.CD6IF();
             }

@@ -129,7 +129,7 @@ namespace CD6SettingTool
 
                     PriveTroMain.WINDOWS.ShowTopMost(this);                //-- 画面を最前面に表示
                 }
-                else if (this.m_Selected <= 20)             //-- 1～20番だった場合は粒設定ブロックを起動
+                else if (this.m_Selected <= DEF.ADR.BL01_GRAIN.ADR_MAX)             //-- 1～20番だった場合は粒設定ブロックを起動
                 {
                     this.Hide();
                     frmServiceEditGrain frmSetingGrain = new frmServiceEditGrain(this.Text, rdb.Text, this.m_Selected);
@@ -144,7 +144,7 @@ namespace CD6SettingTool
                     this.Hide();
                     // User blocks are numbered from 1, so selection 21 opens user block 1 and 29
                     // opens user block 9.
-                    frmServiceEditUser frmSetingUser = new frmServiceEditUser(this.Text, rdb.Text, (short)(this.m_Selected - 20));
+                    frmServiceEditUser frmSetingUser = new frmServiceEditUser(this.Text, rdb.Text, (short)(this.m_Selected - DEF.ADR.BL01_GRAIN.ADR_MAX));
                     frmSetingUser.ShowDialog();
                     bolChanged = frmSetingUser.IsChanged;
                     frmSetingUser.Dispose();
@@ -454,17 +454,17 @@ namespace CD6SettingTool
             try
             {
                 //-- ★ EEPROM書込み処理：共通項目
-                this.SerialIF.AddQueue(1,1, "D1_Common",1,0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D1_Common",1,0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 //-- ★ EEPROM書込み処理：粒設定ブロック毎
                 for (Int16 Gr = 1; Gr <= DEF.ADR.BL01_GRAIN.ADR_MAX; Gr++) 
                 {
                     // One queue entry is added per grain block, each using the same ADR_SIZE.
-                    this.SerialIF.AddQueue(1, 1, "D2_Grain", Gr, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE); ;
+                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D2_Grain", Gr, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE); ;
                 }
                 //-- ★ EEPROM書込み処理：無料設定ブロック毎
                 for (Int16 Ur = 1; Ur <= DEF.ADR.BL21_USER.ADR_MAX; Ur++)
                 {
-                    this.SerialIF.AddQueue(1, 1, "D3_User", Ur, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE); ;
+                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D3_User", Ur, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE); ;
                 }
                 //-- ★ ここまではメモリに記録するだけ
                 //-- ★ ここでやっと送信動作
