@@ -85,7 +85,7 @@ namespace CD6SettingTool
                 m_Title1[0] = P_T11;
                 m_Title1[1] = P_T12;
                 m_Title1[2] = P_T13;
-                   m_Title1[3] = P_T14;
+                m_Title1[3] = P_T14;
                 m_Title2[0] = P_T21;
                 m_Title2[1] = P_T22;
                 m_Title2[2] = P_T23;

@@ -103,15 +103,15 @@ namespace CD6SettingTool
                         }
                         break;
                     case 10:
-                        l_Double = (Double)l_Value / (Double)P_InpParm[n].Bairitsu;
+                        l_Double = (Double)l_Value / P_InpParm[n].Bairitsu;
                         l_String = l_Double.ToString("0.0").Trim();
                         break;
                     case 100:
-                        l_Double = (Double)l_Value / (Double)P_InpParm[n].Bairitsu;
+                        l_Double = (Double)l_Value / P_InpParm[n].Bairitsu;
                         l_String = l_Double.ToString("0.00").Trim();
                         break;
                     case 1000:
-                        l_Double = (Double)l_Value / (Double)P_InpParm[n].Bairitsu;
+                        l_Double = (Double)l_Value / P_InpParm[n].Bairitsu;
                         l_String = l_Double.ToString("0.000").Trim();
                         break;
                 }

@@ -404,7 +404,6 @@ namespace CD6SettingTool
         /// <returns></returns>
         public bool RecData_To_Memory(String P_BlockName, short P_BlockNo, short P_StartAdr, short P_Size)
         {
-            bool Result = false;
             bool Flg    = false;
             ushort[] Buf = new ushort[256];
 
@@ -497,8 +496,7 @@ namespace CD6SettingTool
                     }
                 }
 
-                Result = true;
-                return Result;
+                return true;
             }
             catch (Exception e)
             {
@@ -984,12 +982,12 @@ namespace CD6SettingTool
                 // Clearing the receive state before writing discards any bytes left over from an
                 // earlier attempt, so only the reply to this frame is judged.
                 com_Pointer_Clear();
-                m_Port.Write(P_Buf, 0, (int)P_Length);
+                m_Port.Write(P_Buf, 0, P_Length);
 
                 // Polls every 100 ms for TIMEOUT/100 rounds; for example a TIMEOUT of 3000 gives
                 // 30 polls, about 3 s. NAK returns false and a completed CR frame returns true. If
                 // neither arrives, the loop ends with false.
-                for (short i = 0; i < (short)(DEF.COM.TIMEOUT / 100); i++)
+                for (short i = 0; i < DEF.COM.TIMEOUT / 100; i++)
                 {
                     System.Threading.Thread.Sleep(100);
 

@@ -54,7 +54,7 @@ namespace CD6SettingTool
                 radKind_01.Checked = true;
                 // Checking a button raises radEvent_CheckedChanged, which also sets these fields.
                 // m_CopyTo gets its starting value of 1 only through that event from radUser_01.
-                m_CopyFrom = (Int16)1;
+                m_CopyFrom = 1;
                 radUser_01.Checked = true;
 
                 //ｺﾋﾟｰ結果表示処理
@@ -133,7 +133,7 @@ namespace CD6SettingTool
                 //指定されたUSERのｺﾋﾟｰ情報領域に、ｺﾋﾟｰ元のINDEX番号を１引いた値を格納する
                 int idxCopyInfo = ((m_CopyTo - 1) * DEF.ADR.BL21_USER.ADR_SIZE) + DEF.ADR.BL21_USER.ADR7_COPY_INFO;
                 UInt16 oldCopyInfo = AppData.CD6Data.D3_User[idxCopyInfo];
-                AppData.CD6Data.D3_User[idxCopyInfo] = (UInt16)(m_CopyFrom - (UInt16)1);
+                AppData.CD6Data.D3_User[idxCopyInfo] = (UInt16)(m_CopyFrom - 1);
 
                 // The word just set holds the kind number minus one, so kind 03 is stored as 2.
                 // Only this slot's copy-info word is queued and sent, and the result labels are
@@ -320,8 +320,8 @@ namespace CD6SettingTool
                     // shows whatever text that button has after translation.
                     Label cntlLabel = (Label)PriveTroMain.WINDOWS.FindControl(this, "lblUserResult_" + idxUser.ToString("00"));
                     //ｺﾋﾟｰ元のINDEX番号を取得する
-                    UInt16 getIndex = (UInt16)AppData.CD6Data.D3_User[((idxUser - 1) * DEF.ADR.BL21_USER.ADR_SIZE) + DEF.ADR.BL21_USER.ADR7_COPY_INFO];
-                    getIndex = (UInt16)(getIndex + (UInt16)1);
+                    UInt16 getIndex = AppData.CD6Data.D3_User[((idxUser - 1) * DEF.ADR.BL21_USER.ADR_SIZE) + DEF.ADR.BL21_USER.ADR7_COPY_INFO];
+                    getIndex = (UInt16)(getIndex + 1);
                     // The stored word is zero-based, so adding one gives the kind number: a raw 17
                     // shows kind 18, a raw 18 gives 19 and a blank label, and a raw 65535 wraps to
                     // 0 in UInt16 and is also left blank.

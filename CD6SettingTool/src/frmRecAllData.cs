@@ -269,7 +269,7 @@ namespace CD6SettingTool
                 // leading zero (0.5 gives "0.5").
                 dgvRecData[0, index].Value = P_data.No.ToString("D3");
                 dgvRecData[1, index].Value = P_data.Grain;
-                dgvRecData[2, index].Value = P_data.Count.ToString(); ;
+                dgvRecData[2, index].Value = P_data.Count.ToString();
                 dgvRecData[3, index].Value = P_data.Moisture.ToString("#0.0");
                 dgvRecData[4, index].Value = P_data.RecTime;
                 dgvRecData[5, index].Value = P_data.Memo;
@@ -322,13 +322,11 @@ namespace CD6SettingTool
                         m_data.Count = wk_Count & (0x000003ff);
 
                         // Moisture is stored in tenths, so 152 becomes 15.2.
-                        double wk = (wk_Moist / 10.0);
-                        m_data.Moisture = wk;
+                        m_data.Moisture = wk_Moist / 10.0;
 
                         // Every row gets the PC clock time of this listing, not a time read from
                         // the meter.
-                        string wkTime = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm");
-                        m_data.RecTime = wkTime;
+                        m_data.RecTime = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm");
 
                         dgvRecData_Add1Line(m_data);
                     }

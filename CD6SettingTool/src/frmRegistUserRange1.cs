@@ -534,7 +534,7 @@ namespace CD6SettingTool
                 this.Enabled = false;
 
                 //検量線検体処理へ
-                frmRegistUserRange3 frmR3 = new frmRegistUserRange3(lbl.Text.ToString(), m_Selected);
+                frmRegistUserRange3 frmR3 = new frmRegistUserRange3(lbl.Text, m_Selected);
 
                 //3のフォームを表示させる
                 frmR3.ShowDialog();

@@ -1387,7 +1387,7 @@ namespace CD6SettingTool
 
                 // ソートする前に選択中のNoと列を取得しておく
                 SelectedNo = int.Parse(dgvInput[0,dgvInput.CurrentCellAddress.Y].Value.ToString());
-                SelectedPos = (int)(dgvInput.CurrentCellAddress.X);
+                SelectedPos = dgvInput.CurrentCellAddress.X;
 
                 // 表から最新状態のデータを取得する
                 GetAllData_fromChart();
@@ -1786,8 +1786,8 @@ namespace CD6SettingTool
 
                 for(short i = 0;i < MAX_NO;i ++)
                 {
-                    xData = (double)(AppData.UserRange.Value_Measure[i]) / 10.0d;
-                    yData = (double)(AppData.UserRange.Value_Base[i]) / 10.0d;
+                    xData = AppData.UserRange.Value_Measure[i] / 10.0d;
+                    yData = AppData.UserRange.Value_Base[i] / 10.0d;
                     // Blank cells hold −1, which is −0.1 here. A row takes part only when both its
                     // reference value and its measured value are filled.
                     if(xData >= 0 && yData >= 0)
@@ -1829,8 +1829,8 @@ namespace CD6SettingTool
                     // measured value and y the reference value. slope = (n·Σxy − Σx·Σy) / (n·Σx² −
                     // (Σx)²) and bias = (Σx²·Σy − Σxy·Σx) / (the same denominator). Example: the
                     // points (10,12) and (20,22) give slope 1.0 and bias 2.0.
-                    AppData.UserRange.slope[0] = ((double)CountA * sumA - sumB1 * sumB2) / ((double)CountA * sumC - Math.Pow(sumB1,2));
-                    AppData.UserRange.bias[0] = (sumC * sumB2 - sumA * sumB1) / ((double)CountA * sumC - Math.Pow(sumB1,2));
+                    AppData.UserRange.slope[0] = (CountA * sumA - sumB1 * sumB2) / (CountA * sumC - Math.Pow(sumB1,2));
+                    AppData.UserRange.bias[0] = (sumC * sumB2 - sumA * sumB1) / (CountA * sumC - Math.Pow(sumB1,2));
                 }
                 else
                 {
@@ -1838,8 +1838,8 @@ namespace CD6SettingTool
                 }
                 if(CountB >= 2)
                 {
-                    AppData.UserRange.slope[1] = ((double)CountB * sumD - sumE1 * sumE2) / ((double)CountB * sumF - Math.Pow(sumE1,2));
-                    AppData.UserRange.bias[1] = (sumF * sumE2 - sumD * sumE1) / ((double)CountB * sumF - Math.Pow(sumE1,2));
+                    AppData.UserRange.slope[1] = (CountB * sumD - sumE1 * sumE2) / (CountB * sumF - Math.Pow(sumE1,2));
+                    AppData.UserRange.bias[1] = (sumF * sumE2 - sumD * sumE1) / (CountB * sumF - Math.Pow(sumE1,2));
                 }
                 else
                 {
@@ -1895,8 +1895,8 @@ namespace CD6SettingTool
 
                 for(short i = 0;i < MAX_NO;i ++)
                 {
-                    double xData = (double)(AppData.UserRange.Value_Measure[i]) / 10.0d;
-                    double yData = (double)(AppData.UserRange.Value_Base[i]) / 10.0d;
+                    double xData = AppData.UserRange.Value_Measure[i] / 10.0d;
+                    double yData = AppData.UserRange.Value_Base[i] / 10.0d;
                     
                     if(xData >= 0 && yData >= 0)
                     {
@@ -1916,7 +1916,7 @@ namespace CD6SettingTool
                     }
                     else
                     {
-                        AppData.UserRange.Value_Expectancy[i] = (short)(-1);
+                        AppData.UserRange.Value_Expectancy[i] = -1;
                     }
                 }
             }
@@ -1971,9 +1971,9 @@ namespace CD6SettingTool
             {
                 // X and the result are both in tenths. Example: X 500 with slope 1.0 and bias 2.0
                 // gives 52.0 → 520.
-                double wX = (double)(P_X) / 10.0d;
+                double wX = P_X / 10.0d;
 
-                double wY = (double)(wX * AppData.UserRange.slope[P_Pos] + AppData.UserRange.bias[P_Pos]);
+                double wY = wX * AppData.UserRange.slope[P_Pos] + AppData.UserRange.bias[P_Pos];
 
                 RetVal = (ushort)(Math.Round(wY * 10));
 
@@ -2304,8 +2304,7 @@ namespace CD6SettingTool
             try
             {
                 // Converts tenths to a value, e.g. 123 → 12.3.
-                double wVal = (double)(P_Val) / 10.0d;
-                return(wVal);
+                return(P_Val / 10.0d);
             }
             catch
             {

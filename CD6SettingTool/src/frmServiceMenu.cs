@@ -34,8 +34,6 @@ namespace CD6SettingTool
                 PriveTroMain.MULT_CTRL.Translate(this, AppData.Setting.Language);
 
                 PriveTroMain.WINDOWS.ShowTopMost(this);
-
-                PriveTroMain.WINDOWS.ShowTopMost(this);
                 PriveTroMain.Log.Write(true, " " + "Service Menu Open");
             }
             catch (Exception ex)
@@ -211,12 +209,12 @@ namespace CD6SettingTool
                 //Common
                 SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D1_Common", 1, 0, (Int16)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 //Grain
-                for (Int16 i = 1; i <= (Int16)DEF.ADR.BL01_GRAIN.ADR_MAX; i++)
+                for (Int16 i = 1; i <= DEF.ADR.BL01_GRAIN.ADR_MAX; i++)
                 {
                     SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D2_Grain", i, 0, (Int16)DEF.ADR.BL01_GRAIN.ADR_SIZE);
                 }
                 //User
-                for (Int16 i = 1; i <= (Int16)DEF.ADR.BL21_USER.ADR_MAX; i++)
+                for (Int16 i = 1; i <= DEF.ADR.BL21_USER.ADR_MAX; i++)
                 {
                     SerialIF.AddQueue(clsSerialIF.QUEUE.RECV, 1, "D3_User", i, 0, (Int16)DEF.ADR.BL21_USER.ADR_SIZE);
                 }

@@ -459,12 +459,12 @@ namespace CD6SettingTool
                 for (Int16 Gr = 1; Gr <= DEF.ADR.BL01_GRAIN.ADR_MAX; Gr++) 
                 {
                     // One queue entry is added per grain block, each using the same ADR_SIZE.
-                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D2_Grain", Gr, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE); ;
+                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D2_Grain", Gr, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE);
                 }
                 //-- ★ EEPROM書込み処理：無料設定ブロック毎
                 for (Int16 Ur = 1; Ur <= DEF.ADR.BL21_USER.ADR_MAX; Ur++)
                 {
-                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D3_User", Ur, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE); ;
+                    this.SerialIF.AddQueue(clsSerialIF.QUEUE.TRANS, 1, "D3_User", Ur, 0, (short)DEF.ADR.BL21_USER.ADR_SIZE);
                 }
                 //-- ★ ここまではメモリに記録するだけ
                 //-- ★ ここでやっと送信動作

@@ -40,8 +40,7 @@ namespace CD6SettingTool
                 bolInitFlg = true;
 
                 //利用できる言語の読込
-                String[] s = new string[9999];
-                s = MULT_CTRL.LanguageNames;
+                String[] s = MULT_CTRL.LanguageNames;
                 for (int i = 0; i < s.Length; i++)
                 {
                     // Null slots in LanguageNames are skipped, so the combo holds only real names.

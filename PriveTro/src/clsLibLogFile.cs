@@ -126,8 +126,7 @@ namespace PriveTro
             {
 
                 // システム時刻から日付を取得
-                DateTime sysNow = DateTime.Now;
-               DateTime sysToday  = sysNow.Date;
+                DateTime sysToday = DateTime.Now.Date;
 
                 // Only the day of the month goes into the name: folder "log", name "app",
                 // extension "txt" on the 7th gives "log\app_07.txt".
@@ -141,7 +140,7 @@ namespace PriveTro
                 // ファイルの日付を取得
                 if (File.Exists(m_FileName_FullPath) == true)
                 {
-                    FileInfo info = new System.IO.FileInfo(m_FileName_FullPath);
+                    FileInfo info = new FileInfo(m_FileName_FullPath);
                     DateTime lastDay = info.LastWriteTime.Date;
 
                     //lastDayとsysTodayを比較
