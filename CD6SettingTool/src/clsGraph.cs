@@ -325,7 +325,7 @@ namespace CD6SettingTool
             catch (Exception ex)
             {
                 m_message = MSG_ERROR + ex.Message;
-                PriveTroMain.Log.Write(true, "    ◆Error:clsGraph:DrawFrame:" + m_message);
+                PriveTroMain.Log.Write(true, "    ◆Error:clsGraph:DrawGraph:" + m_message);
                 return false;
             }
         }

@@ -475,8 +475,8 @@ namespace CD6SettingTool
                     if (P_BlockName == "D2_Grain")
                     {
                         // Block numbers are 1-based. The index is (BlockNo-1) times the block size
-                        // plus StartAdr plus i. For example, with a block size of 32, block 2,
-                        // start 5 and i 0, the index is 37.
+                        // plus StartAdr plus i. For example, with a block size of 14, block 2,
+                        // start 5 and i 0, the index is 19.
                         AppData.CD6Data.D2_Grain[(P_BlockNo-1)*DEF.ADR.BL01_GRAIN.ADR_SIZE + (P_StartAdr + i)] = Buf[i];
                     }
 
@@ -839,7 +839,7 @@ namespace CD6SettingTool
             catch (Exception e)
             {
                 m_message = MSG_ERROR + e.Message;
-                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:clsSerialIF:com_Init" + m_message);
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:clsSerialIF:com_Close" + m_message);
                 return Result;
             }
         }

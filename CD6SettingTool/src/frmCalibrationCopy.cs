@@ -195,7 +195,7 @@ namespace CD6SettingTool
             }
             catch (Exception ex)
             {
-                PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":commcommon_Enter:" + ex.Message);
+                PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":common_Enter:" + ex.Message);
             }
         }
 

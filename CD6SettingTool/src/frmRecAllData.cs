@@ -214,7 +214,7 @@ namespace CD6SettingTool
             }
             catch (Exception ex)
             {
-                PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":btnClear_Click:" + ex.Message);
+                PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":btnDelete_Click:" + ex.Message);
             }
         
         }

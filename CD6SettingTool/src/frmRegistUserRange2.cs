@@ -1438,7 +1438,7 @@ namespace CD6SettingTool
                 {
 
                     // 計算開始 --- 傾き、切片の計算
-                    if(Calc_SloopBias())
+                    if(Calc_SlopeBias())
                     {
                         // 計算開始 --- 予想値の計算
                         Calc_Expectancy();
@@ -1695,7 +1695,7 @@ namespace CD6SettingTool
             }
             catch(System.Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true,"    ◆Error:" + this.Name + ":GetAllData_fromChart:" + ex.Message);
+                PriveTro.PriveTroMain.Log.Write(true,"    ◆Error:" + this.Name + ":GetAllData_fromChart_Job:" + ex.Message);
                 return(-1);
             }
         }
@@ -1742,7 +1742,7 @@ namespace CD6SettingTool
         /// 傾き、切片の計算
         /// </summary>
         /// <returns>正常:true、異常:false</returns>
-        private bool Calc_SloopBias()
+        private bool Calc_SlopeBias()
         {
             try
             {
@@ -1868,7 +1868,7 @@ namespace CD6SettingTool
             }
             catch(System.Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true,"    ◆Error:" + this.Name + ":Calc_SloopBias:" + ex.Message);
+                PriveTro.PriveTroMain.Log.Write(true,"    ◆Error:" + this.Name + ":Calc_SlopeBias:" + ex.Message);
                 return(false);
             }
         }
@@ -1900,7 +1900,7 @@ namespace CD6SettingTool
                     
                     if(xData >= 0 && yData >= 0)
                     {
-                        // Same boundary as in Calc_SloopBias. The result is stored in tenths via
+                        // Same boundary as in Calc_SlopeBias. The result is stored in tenths via
                         // Math.Round, e.g. 1.3·80 − 15 = 89.0 → 890. Rows left out of the fit get
                         // −1 so they show blank.
                         if(xData >= X2)

@@ -111,18 +111,18 @@ namespace CD6SettingTool
                 // The ")" is looked for after "COM", so an earlier one in the device name, as in
                 // "(R)", is passed over.
                 int nIndexOfCom = sItem.IndexOf("COM") + 3;
-                int nIndexOfBecket = sItem.IndexOf(")", nIndexOfCom);
+                int nIndexOfBracket = sItem.IndexOf(")", nIndexOfCom);
 
                 // With no ")" after the digits, exactly one character is taken, e.g. "COM3" gives
                 // "3".
-                if(nIndexOfBecket < nIndexOfCom)
+                if(nIndexOfBracket < nIndexOfCom)
                 {
-                    nIndexOfBecket = nIndexOfCom + 1;
+                    nIndexOfBracket = nIndexOfCom + 1;
                 }
 
                 if (nIndexOfCom >= 0)
                 {
-                    string sResult = sItem.Substring(nIndexOfCom , nIndexOfBecket - nIndexOfCom);
+                    string sResult = sItem.Substring(nIndexOfCom , nIndexOfBracket - nIndexOfCom);
                     Int16 nValue = Int16.Parse(sResult);
                     // Only 1 to 99 is accepted. Other numbers are ignored, and text that is not a
                     // number throws and is logged.

@@ -74,7 +74,7 @@ namespace PriveTro
                 //改行文字で分割して配列に格納する
                 string[] rLines = sMessageListFile.Trim().Replace("\r", "").Split('\n');
                 // The line count is an upper bound on the number of rows; the array is trimmed to
-                // the rows actually used at 586.
+                // the rows actually used once the file is read.
                 MSG = new stMSG[rLines.Length];
 
                 //１行ずつ読み取り、変数に代入

@@ -33,12 +33,12 @@ namespace PriveTro
         /// <summary>
         /// XMLファイル保存
         /// </summary>
-        public bool Save<Type>(Type P_XMLData,  string P_FileName,
+        public bool Save<T>(T P_XMLData,  string P_FileName,
                                string P_ProjectName, string P_Encoding)
         {
             try
             {
-                XmlSerializer serializer    = new XmlSerializer(typeof(Type));
+                XmlSerializer serializer    = new XmlSerializer(typeof(T));
                 XmlSerializerNamespaces ns  = new XmlSerializerNamespaces();
                 // This declares xmlns:ProjectName with P_ProjectName as its value on the root
                 // element.
@@ -64,11 +64,11 @@ namespace PriveTro
         /// <summary>
         /// XMLファイル読み込み
         /// </summary>
-        public bool Load<Type>(ref Type P_XMLData, string P_FileName, string P_Encoding)
+        public bool Load<T>(ref T P_XMLData, string P_FileName, string P_Encoding)
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(Type));
+                XmlSerializer serializer = new XmlSerializer(typeof(T));
                 // The file is closed even when reading it fails.
                 using (StreamReader reader = new StreamReader(P_FileName, System.Text.Encoding.GetEncoding(P_Encoding)))
                 {
@@ -79,12 +79,9 @@ namespace PriveTro
                     settings.XmlResolver = null;
                     XmlReader xmlReader = XmlReader.Create(reader, settings);
 
-                    Type newData;
-                    newData = (Type)serializer.Deserialize(xmlReader);
-
                     // P_XMLData is replaced only after deserialization succeeds, so on any failure the
                     // caller's value is kept.
-                    P_XMLData = newData;
+                    P_XMLData = (T)serializer.Deserialize(xmlReader);
                 }
 
                 m_message = MSG_OK;
