@@ -52,7 +52,7 @@ namespace CD6SettingTool
                 // shows.
                 this.Text = this.m_Title;
                 //-- ◆ 画面初期表示：選択中ラジオボタンにフォーカス
-                this.SetradioButtonFocus(this.m_Selected);
+                this.SetRadioButtonFocus(this.m_Selected);
                 // This also covers the case where the button was already checked, when no
                 // CheckedChanged is raised.
                 this.chgRadioButtonColor();
@@ -335,28 +335,6 @@ namespace CD6SettingTool
         }
 
         // 内部処理 -----------------------------------------------------------
-        /// <summary>
-        /// 初期表示処理／指定されたNoのラジオボタンにフォーカス
-        /// </summary>
-        /// <param name="P_No"></param>
-        /// <returns></returns>
-        private bool SetradioButtonFocus(short P_No)
-        {
-            try
-            {
-                // Any exception here is logged and gives false instead of being thrown.
-                RadioButton rdb = (RadioButton)PriveTroMain.WINDOWS.FindControl(this, "radKind_" + P_No.ToString("00"));
-                rdb.Checked = true;
-                rdb.Focus();
-
-                return true;
-            }
-            catch (Exception er)
-            {
-                PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":SetradioButtonFocus:" + er.Message);
-                return false;
-            }
-        }
         /// <summary>
         /// ラジオボタン選択時の処理／指定されたNoのラジオボタンにフォーカス
         /// </summary>
