@@ -144,7 +144,7 @@ namespace CD6SettingTool
                 public static readonly UInt16 ADR0_FOOTER = 0;
             }
 
-        }   // de class ADR
+        }   // end class ADR
 
         public static class FILENAME{
             /// <summary>

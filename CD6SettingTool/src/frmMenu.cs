@@ -26,11 +26,8 @@ namespace CD6SettingTool
                 //二重起動禁止
                 if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
                 {
-                   
-                           Close();
-                           return;
-                    
-
+                    Close();
+                    return;
                 }
 
                 //フォームを画面中央に表示
@@ -62,27 +59,27 @@ namespace CD6SettingTool
                 PriveTroMain.XML.Load(ref AppData.CD6Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CD6EEPROM_FILENAME, PriveTroMain.XML.ENCODING_SHIFT_JIS);
 
 
-                    // 初期化未済の場合は、設定画面表示
-                    if (AppData.Setting.Language == "NONE")
+                // 初期化未済の場合は、設定画面表示
+                if (AppData.Setting.Language == "NONE")
+                {
+                    // When no language has been chosen yet, the settings screen is shown first
+                    // with the menu hidden. The menu is shown again afterwards, even if the
+                    // app is about to close.
+                    this.Hide();
+                    bool isAppFinish = pf_DispSetting();
+
+                    this.Show();
+
+                    // The return is needed so that Translate, the queue reset and ShowTopMost
+                    // do not run on a form that is closing. isAppFinish is also true when
+                    // pf_DispSetting itself failed.
+                    if (isAppFinish == true)
                     {
-                        // When no language has been chosen yet, the settings screen is shown first
-                        // with the menu hidden. The menu is shown again afterwards, even if the
-                        // app is about to close.
-                        this.Hide();
-                        bool isAppFinish = pf_DispSetting();
-
-                        this.Show();
-
-                        // The return is needed so that Translate, the queue reset and ShowTopMost
-                        // do not run on a form that is closing. isAppFinish is also true when
-                        // pf_DispSetting itself failed.
-                        if (isAppFinish == true)
-                        {
-                            Close();
-                            return;
-                        }
-
+                        Close();
+                        return;
                     }
+
+                }
 
                 // メッセージを指定言語設定
                 PriveTroMain.MULT_CTRL.Translate(this, AppData.Setting.Language);
@@ -252,8 +249,7 @@ namespace CD6SettingTool
             {
                 // Only Yes closes the application. No, or closing the box, leaves the menu as it
                 // is.
-                DialogResult ret = MSG.MessageBoxShow(999, Color.WhiteSmoke
-                                                                                                              , MessageBoxButtons.YesNo); //メッセージ[999]を表示
+                DialogResult ret = MSG.MessageBoxShow(999, Color.WhiteSmoke, MessageBoxButtons.YesNo); //メッセージ[999]を表示
                 if (ret == DialogResult.Yes)
                 {
                     // アプリケーション終了

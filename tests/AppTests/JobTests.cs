@@ -8,7 +8,7 @@ using static MeterToolTests.Ui;
 
 namespace MeterToolTests
 {
-    /// <summary>The jobs of JOBS.md that run without a meter (CD6_IF false), from the menu.</summary>
+    /// <summary>The screens that run without a meter (CD6_IF false), started from the menu.</summary>
     public class JobTests
     {
         static readonly string SettingFile = Path.Combine(AppFolder, "Setting.xml");

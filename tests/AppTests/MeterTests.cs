@@ -59,7 +59,7 @@ namespace MeterToolTests
         }
     }
 
-    /// <summary>The meter jobs of JOBS.md, started from the menu as the program does.</summary>
+    /// <summary>The screens that talk to the meter, started from the menu as the program does.</summary>
     public class MeterTests : IClassFixture<Meter>
     {
         readonly Meter meter;
