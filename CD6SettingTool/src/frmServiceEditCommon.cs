@@ -7,12 +7,12 @@ using PriveTro;
 namespace CD6SettingTool
 {
     /// <summary>
-    /// |¶ʁ@ʂ@
+    /// 共通項目設定画面
     /// </summary>
     public partial class frmServiceEditCommon : Form
     {
         /// <summary>
-        /// ύX
+        /// 変更の有無
         /// </summary>
         public Boolean IsChanged
         {
@@ -25,12 +25,12 @@ namespace CD6SettingTool
         }
 
         /// <summary>
-        /// uϐ
+        /// 変更フラグ
         /// </summary>
         private Boolean m_IsChanged = false;
 
         /// <summary>
-        /// ʓ̓`FbN
+        /// 入力チェック用構造体
         /// </summary>
         private t_InpParm[] InpParm =  {
                      new t_InpParm("txtHeader"             , "", 0, 65535, 1,   true, "D1_Common", DEF.ADR.BL00_COMMON.ADR0_HEADER         ,  0, 0xffff),
@@ -104,12 +104,12 @@ namespace CD6SettingTool
 	                 };
 
         /// <summary>
-        /// |¶ʓ̓`FbN
+        /// 入力検査クラス
         /// </summary>
         private clsInputCheck INPCHK = new clsInputCheck();
 
         /// <summary>
-        /// RXgN^
+        /// コンストラクタ
         /// </summary>
         public frmServiceEditCommon(string P_Title, string P_lblTopMessage_1)
         {
@@ -121,7 +121,7 @@ namespace CD6SettingTool
         }
 
         /// <summary>
-        /// [h
+        /// ロード処理
         /// </summary>
         private void frmServiceEditCommon_Load(object sender, EventArgs e)
         {
@@ -151,7 +151,7 @@ namespace CD6SettingTool
         }
 
         /// <summary>
-        /// ul[ēY
+        /// 前画面に戻るボタン処理
         /// </summary>
         private void btnReturn_Click(object sender, EventArgs e)
         {
@@ -176,8 +176,8 @@ namespace CD6SettingTool
                     this.ProcessTabKey(e.Shift ? _BACK : _FORWARD);
                     // Handled plus SuppressKeyPress stop the Enter key from reaching the text box
                     // as a KeyPress after focus has already moved.
-                    e.Handled = true;						// ¶
-                    e.SuppressKeyPress = true;			// Alt{Up,Down,Left,Right}ŒyŽ­.
+                    e.Handled = true;
+                    e.SuppressKeyPress = true;
                 }
             }
             catch (Exception ex)
@@ -225,7 +225,7 @@ namespace CD6SettingTool
         }
 
         /// <summary>
-        /// Sʕ\
+        /// 画面表示
         /// </summary>
         private void DispAll()
         {
@@ -236,11 +236,11 @@ namespace CD6SettingTool
                 Control[] ctrls = PriveTroMain.WINDOWS.GetAllControls(this);
                 foreach (Control ctrl in ctrls)
                 {
-                    INPCHK.DispJob(this.InpParm, this, ctrl, 1);        // strsub`FbN
+                    INPCHK.DispJob(this.InpParm, this, ctrl, 1);
                 }
                 // Refreshed on every redraw, so the label follows m_IsChanged right after each
                 // store.
-                this.lblChanged.Visible = m_IsChanged;                  // ύX̕\
+                this.lblChanged.Visible = m_IsChanged;
             }
             catch (Exception ex)
             {
@@ -250,7 +250,7 @@ namespace CD6SettingTool
         }
 
         /// <summary>
-        /// Zb^CXV(sub)
+        /// EEPROMイメージの更新
         /// </summary>
         private void SetEEPROMImage(Control P_Ctrl)
         {
@@ -260,16 +260,16 @@ namespace CD6SettingTool
             // flags 1 and 3 at 1, that word's low bits read 101, which is 5.
             try
             {
-                // ̓`FbN
+                // 入力チェック
                 this.INPCHK.SetEEPROMImage(this.InpParm, this, P_Ctrl, 1, ref m_IsChanged);
 
                 // Redraw after the store, so each box shows the value as the table keeps it, not
                 // as typed. The save that follows writes the whole AppData.CD6Data in Shift-JIS.
                 // If the store throws, both the redraw and the save are skipped and the error is
                 // only logged.
-                this.DispAll();   // ʕ\
+                this.DispAll();
 
-                // CD6f[^XV
+                // CD6データ保存
                 PriveTroMain.XML.Save(AppData.CD6Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CD6EEPROM_FILENAME, "CD-6通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
 
             }
