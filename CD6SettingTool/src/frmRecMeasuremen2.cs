@@ -331,9 +331,9 @@ namespace CD6SettingTool
                 // Any frame whose type is not E0 is dropped, and the count does not advance.
                 if (WkType != "E0") return false;
 
-                Double Die_Sui;
-                // If parsing fails, Die_Sui is 0, so the reading is stored as moisture 0.0.
-                Double.TryParse(WkSui, out Die_Sui);
+                Double WkSuiValue;
+                // If parsing fails, WkSuiValue is 0, so the reading is stored as moisture 0.0.
+                Double.TryParse(WkSui, out WkSuiValue);
 
                 // The grain name is the text of label lblKind_<code>. Only codes 00 to 29 have a
                 // label, and any other code drops the frame.
@@ -349,7 +349,7 @@ namespace CD6SettingTool
                 m_data.Grain = WK_Kind.Text;
                 // The four digits hold hundredths. For example, "1523" becomes 15.23, which the
                 // grid shows as "15.2".
-                m_data.Moisture = Die_Sui / 100;
+                m_data.Moisture = WkSuiValue / 100;
                 m_data.RecTime = WkRecTime;
                 m_data.Memo = "";
                 return true;

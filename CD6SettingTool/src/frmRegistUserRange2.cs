@@ -1303,24 +1303,24 @@ namespace CD6SettingTool
         {
             try
             {
-                short P_X;	// 列
-                short P_Y;	// 行
+                short wX;	// 列
+                short wY;	// 行
 
-                P_X = (short)(dgvInput.CurrentCellAddress.X);
-                P_Y = (short)(dgvInput.CurrentCellAddress.Y);
+                wX = (short)(dgvInput.CurrentCellAddress.X);
+                wY = (short)(dgvInput.CurrentCellAddress.Y);
 
                 // Column 1 is the reference value and column 2 the measured value; columns 0 and 3
                 // are read-only. The row index doubles as the array index, which holds because the
                 // grid always has exactly MAX_NO rows.
-                switch(P_X)
+                switch(wX)
                 {
                     case 1:
                         // 基準値
-                        AppData.UserRange.Value_Base[P_Y] = dgvInput_CheckJob(dgvInput.CurrentCell.Value.ToString(),AppData.UserRange.Value_Base[P_Y]);
+                        AppData.UserRange.Value_Base[wY] = dgvInput_CheckJob(dgvInput.CurrentCell.Value.ToString(),AppData.UserRange.Value_Base[wY]);
                         break;
                     case 2:
                         // 測定値
-                        AppData.UserRange.Value_Measure[P_Y] = dgvInput_CheckJob(dgvInput.CurrentCell.Value.ToString(),AppData.UserRange.Value_Measure[P_Y]);
+                        AppData.UserRange.Value_Measure[wY] = dgvInput_CheckJob(dgvInput.CurrentCell.Value.ToString(),AppData.UserRange.Value_Measure[wY]);
                         break;
                     default:
                         break;
@@ -1852,16 +1852,16 @@ namespace CD6SettingTool
                 }
 
                 // X2補正計算(X2補正時		1は意味無し)
-                double P_dLn0;
-                double P_dLn1;
+                double dLn0;
+                double dLn1;
 
                 if(AppData.UserRange.Use_X2)
                 {
-                    P_dLn0 = AppData.UserRange.slope[0] * X2 + AppData.UserRange.bias[0];
-                    P_dLn1 = AppData.UserRange.slope[1] * xMax + AppData.UserRange.bias[1];
+                    dLn0 = AppData.UserRange.slope[0] * X2 + AppData.UserRange.bias[0];
+                    dLn1 = AppData.UserRange.slope[1] * xMax + AppData.UserRange.bias[1];
 
-                    AppData.UserRange.slope[1] = (P_dLn1 - P_dLn0) / (xMax - X2);
-                    AppData.UserRange.bias[1] = P_dLn0 - AppData.UserRange.slope[1] * X2;
+                    AppData.UserRange.slope[1] = (dLn1 - dLn0) / (xMax - X2);
+                    AppData.UserRange.bias[1] = dLn0 - AppData.UserRange.slope[1] * X2;
                 }
 
                 return(true);
@@ -2321,9 +2321,9 @@ namespace CD6SettingTool
             try
             {
                 System.Windows.Forms.Control[] ctls = PriveTro.PriveTroMain.WINDOWS.GetAllControls(this);
-                foreach(System.Windows.Forms.Control P_Ctrl in ctls)
+                foreach(System.Windows.Forms.Control ctl in ctls)
                 {
-                    INPCHK.DispJob(InpParm,this,P_Ctrl,m_UserNo);
+                    INPCHK.DispJob(InpParm,this,ctl,m_UserNo);
                 }
             }
             catch(System.Exception ex)

@@ -315,10 +315,10 @@ namespace CD6SettingTool
                 if (rdb.Checked)                                                     //-- チェックされたラジオボタンだった場合
                 {
                     //-- ブロック番号が渡ってくるので、現在選択中のブロックとして保持
-                    Int16 P_Br = Int16.Parse(rdb.Name.Substring(rdb.Name.Length - 2, 2));
+                    Int16 Br = Int16.Parse(rdb.Name.Substring(rdb.Name.Length - 2, 2));
                     // The block number comes from the last two characters of the control name, so
                     // "radKind_07" gives 7. Renaming a button breaks this parse.
-                    this.m_Selected = P_Br;
+                    this.m_Selected = Br;
                     this.chgRadioButtonColor();          //--ラジオボタンの色を変更
                 }
                 else
