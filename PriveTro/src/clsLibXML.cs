@@ -34,7 +34,7 @@ namespace PriveTro
         /// XMLファイル保存
         /// </summary>
         public bool Save<T>(T P_XMLData,  string P_FileName,
-                               string P_ProjectName, string P_Encoding)
+                            string P_ProjectName, string P_Encoding)
         {
             try
             {
